@@ -19,7 +19,7 @@ namespace ValleNia {
             g.SmoothingMode = SmoothingMode.AntiAlias;
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             // En alta densidad (p. ej. 200 %) el monograma se escala junto con el texto.
-            float k = DeviceDpi / 96f;
+            float k = g.DpiX / 96f;
             // Octahedron points span 28 by 32 units, so at 96 DPI (k = 1, s = 1.25) the emblem is
             // 35 by 40 px; at 192 DPI it doubles to 70 by 80.
             float s = 1.25f * k;

@@ -28,8 +28,8 @@ namespace ValleNia {
             Func<float, float, PointF> P = (x, y) => new PointF(32f * k + x * s, 27f * k + y * s);
 
             // Contorno exterior del octaedro.
-            using (Pen back = new Pen(Color.FromArgb(228, 233, 240), 2f * k) { LineJoin = LineJoin.Round })
-                g.DrawPolygon(back, new[] { P(20, 4), P(34, 12), P(34, 28), P(20, 36), P(6, 28), P(6, 12) });
+            using (Pen outline = new Pen(Color.FromArgb(228, 233, 240), 2f * k) { LineJoin = LineJoin.Round })
+                g.DrawPolygon(outline, new[] { P(20, 4), P(34, 12), P(34, 28), P(20, 36), P(6, 28), P(6, 12) });
 
             // Radios: del centro a tres vértices.
             using (Pen radius = new Pen(Color.FromArgb(88, 196, 236), 2.2f * k) { StartCap = LineCap.Round, EndCap = LineCap.Round }) {
